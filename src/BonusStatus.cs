@@ -1,0 +1,4 @@
+public enum BonusStatus {
+	NotReceived,
+	Received
+}
