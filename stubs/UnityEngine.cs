@@ -13,5 +13,5 @@ public class Object {
 public class GameObject : Object { public Object[] components = { }; }
 public class MonoBehaviour : Object { }
 public class Collider : Object { }
-public class Animator : Object { public string trigger; public void SetTrigger (string name) { trigger = name; } }
+public class Animator : Object { public void SetTrigger (string name) { } }
 public class ParticleSystem : Object { public void Stop () { enabled = false; } }
